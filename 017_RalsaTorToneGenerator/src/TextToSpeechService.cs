@@ -65,7 +65,44 @@ namespace RalsaTor.ToneGenerator
             yield break;
         }
 
+        /// <summary>
+        /// Plays one tone; PlayingTone is true while it sounds
+        /// </summary>
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
+        public virtual IEnumerator<ITask> PlayToneHandler(PlayTone playTone)
+        {
+            _state.PlayingTone = true;
+            try
+            {
+                Console.Beep(playTone.Body.Frequency, playTone.Body.Duration);
+            }
+            finally
+            {
+                _state.PlayingTone = false;
+            }
+            playTone.ResponsePort.Post(DefaultUpdateResponseType.Instance);
+            yield break;
+        }
 
+        /// <summary>
+        /// Plays Frequency1, then Frequency2, each for Duration
+        /// </summary>
+        [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
+        public virtual IEnumerator<ITask> PlayTone2Handler(PlayTone2 playTone2)
+        {
+            _state.PlayingTone = true;
+            try
+            {
+                Console.Beep(playTone2.Body.Frequency1, playTone2.Body.Duration);
+                Console.Beep(playTone2.Body.Frequency2, playTone2.Body.Duration);
+            }
+            finally
+            {
+                _state.PlayingTone = false;
+            }
+            playTone2.ResponsePort.Post(DefaultUpdateResponseType.Instance);
+            yield break;
+        }
     }
 
     /// <summary>

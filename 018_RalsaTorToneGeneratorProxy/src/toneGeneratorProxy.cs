@@ -15,6 +15,22 @@ using Microsoft.Dss.Core.Attributes;
 namespace RalsaTor.ToneGenerator.Proxy
 {
 	///<summary>
+	///ToneGeneratorState class
+	///</summary>
+    [XmlRoot("ToneGeneratorState", Namespace = "http://schemas.tempuri.org/2007/06/tonegenerator.html")]
+    [DataContract]
+    public class ToneGeneratorState
+    {
+        private bool _playingTone;
+        [DataMember]
+        public bool PlayingTone
+        {
+            get { return _playingTone; }
+            set { _playingTone = value; }
+        }
+    }
+
+	///<summary>
 	///PlayToneRequest class
 	///</summary>
     [XmlRoot("PlayToneRequest", Namespace = "http://schemas.tempuri.org/2007/06/tonegenerator.html")]
