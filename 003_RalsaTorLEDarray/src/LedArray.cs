@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Microsoft.Dss.Core.Attributes;
 
 namespace RalsaTor.LEDarray
@@ -74,5 +75,68 @@ namespace RalsaTor.LEDarray
 
 		public LED(){}
 
+	}
+
+	/// <summary>
+	/// A row of LEDs
+	/// </summary>
+	[DataContract]
+	public class LEDVector
+	{
+		private List<LED> _lEDVec;
+
+		[DataMember]
+		public List<LED> LEDVec
+		{
+			get { return _lEDVec; }
+			set { _lEDVec = value; }
+		}
+
+		public LEDVector(){}
+	}
+
+	/// <summary>
+	/// Service state: the LED vectors of the array
+	/// </summary>
+	[DataContract]
+	public class LedarrayState
+	{
+		private List<LEDVector> _lEDs;
+
+		[DataMember]
+		public List<LEDVector> LEDs
+		{
+			get { return _lEDs; }
+			set { _lEDs = value; }
+		}
+
+		public LedarrayState(){}
+	}
+
+	/// <summary>
+	/// Message type for setting one LED
+	/// </summary>
+	[DataMemberConstructor]
+	[DataContract]
+	public class SetSingleRequest
+	{
+		private int _which;
+		private bool _state;
+
+		[DataMember()]
+		public int Which
+		{
+			get { return _which; }
+			set { _which = value; }
+		}
+
+		[DataMember()]
+		public bool State
+		{
+			get { return _state; }
+			set { _state = value; }
+		}
+
+		public SetSingleRequest(){}
 	}
 }

@@ -286,4 +286,172 @@ namespace RalsaTor.LEDarray.Proxy
             return this;
         }
     }
+    
+    /// <summary>
+    /// LEDVector
+    ///<para>A row of LEDs.</para></summary>
+    [XmlRoot("LEDVector", Namespace="http://schemas.tempuri.org/2007/06/ledarray.html")]
+    [DataContract()]
+    public class LEDVector : ICloneable, IDssSerializable
+    {
+        
+        private System.Collections.Generic.List<LED> _lEDVec;
+        
+        /// <summary>
+        /// LEDVector Constructor
+        ///<para>Constructor will be used by the Xml serializer when an instance of this type is serialized.</para></summary>
+        public LEDVector()
+        {
+        }
+        
+        /// <summary>
+        /// LEDVec
+        ///<para>The LEDs of the row, in order.</para></summary>
+        [DataMember()]
+        public System.Collections.Generic.List<LED> LEDVec
+        {
+            get
+            {
+                return this._lEDVec;
+            }
+            set
+            {
+                this._lEDVec = value;
+            }
+        }
+        
+        /// <summary>
+        /// Copies all public fields from this instance to the target instance.
+        ///</summary>
+        public virtual void CopyTo(IDssSerializable target)
+        {
+            global::RalsaTor.LEDarray.Proxy.LEDVector typedTarget = target as global::RalsaTor.LEDarray.Proxy.LEDVector;
+            if ((typedTarget == null))
+            {
+                throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+            }
+            typedTarget.LEDVec = ((global::RalsaTor.LEDarray.Proxy.LEDVector)(this.Clone())).LEDVec;
+        }
+        
+        /// <summary>
+        /// Clones this instance
+        ///<para>Returns a deep copy clone of this instance: each LED is cloned, a null entry stays null.</para></summary>
+        public virtual object Clone()
+        {
+            global::RalsaTor.LEDarray.Proxy.LEDVector clone = new global::RalsaTor.LEDarray.Proxy.LEDVector();
+            if ((this.LEDVec != null))
+            {
+                clone.LEDVec = new System.Collections.Generic.List<LED>();
+                foreach (LED led in this.LEDVec)
+                {
+                    clone.LEDVec.Add(((led == null) 
+                                ? null
+                                : ((LED)(led.Clone()))));
+                }
+            }
+            return clone;
+        }
+        
+        /// <summary>
+        /// A presence byte for the list, its count, then a presence byte and the LED for each entry.
+        /// </summary>
+        public virtual void Serialize(System.IO.BinaryWriter writer)
+        {
+            if ((this.LEDVec == null))
+            {
+                writer.Write(((byte)(0)));
+                return;
+            }
+            writer.Write(((byte)(1)));
+            writer.Write(this.LEDVec.Count);
+            foreach (LED led in this.LEDVec)
+            {
+                writer.Write(((byte)((led == null) ? 0 : 1)));
+                if ((led != null))
+                {
+                    led.Serialize(writer);
+                }
+            }
+        }
+        
+        public virtual object Deserialize(System.IO.BinaryReader reader)
+        {
+            if ((reader.ReadByte() != 0))
+            {
+                int count = reader.ReadInt32();
+                this.LEDVec = new System.Collections.Generic.List<LED>();
+                for (int i = 0; (i < count); i = (i + 1))
+                {
+                    this.LEDVec.Add(((reader.ReadByte() == 0) 
+                                ? null
+                                : ((LED)(new LED().Deserialize(reader)))));
+                }
+            }
+            return this;
+        }
+    }
+    
+    /// <summary>
+    /// LedarrayState
+    ///<para>The LED vectors of the array.</para></summary>
+    [XmlRoot("LedarrayState", Namespace="http://schemas.tempuri.org/2007/06/ledarray.html")]
+    [DataContract()]
+    public class LedarrayState
+    {
+        
+        private System.Collections.Generic.List<LEDVector> _lEDs;
+        
+        [DataMember()]
+        public System.Collections.Generic.List<LEDVector> LEDs
+        {
+            get
+            {
+                return this._lEDs;
+            }
+            set
+            {
+                this._lEDs = value;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// SetSingleRequest
+    ///<para>Sets the state of one LED.</para></summary>
+    [XmlRoot("SetSingleRequest", Namespace="http://schemas.tempuri.org/2007/06/ledarray.html")]
+    [DataContract()]
+    [DataMemberConstructor()]
+    public class SetSingleRequest
+    {
+        
+        private int _which;
+        
+        private bool _state;
+        
+        [DataMember()]
+        public int Which
+        {
+            get
+            {
+                return this._which;
+            }
+            set
+            {
+                this._which = value;
+            }
+        }
+        
+        [DataMember()]
+        public bool State
+        {
+            get
+            {
+                return this._state;
+            }
+            set
+            {
+                this._state = value;
+            }
+        }
+    }
 }
