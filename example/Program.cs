@@ -1,6 +1,7 @@
 // The host's part of the runtime: loads the parts beside it, runs each Transforms class's static
 // constructor as the runtime does on load, and converts messages or drives the ToneGenerator.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -9,6 +10,8 @@ using System.Xml.Serialization;
 using Microsoft.Dss.Core;
 using Microsoft.Dss.Core.Attributes;
 using Microsoft.Dss.Core.Transforms;
+using Microsoft.Dss.ServiceModel.Dssp;
+using Microsoft.Dss.Services.Constructor;
 using Microsoft.Dss.ServiceModel.DsspServiceBase;
 using RalsaTor.ToneGenerator;
 
@@ -22,8 +25,10 @@ namespace Example
             string verb = args.Length > 0 ? args[0] : "";
             if (verb == "transform" && args.Length == 3) return TransformFile(args[1], args[2]);
             if (verb == "tonegenerator" && (args.Length == 3 || args.Length == 4)) return PlayTones(args);
+            if (verb == "create" && args.Length >= 2) return CreateService(args);
             Console.Error.WriteLine("usage: Example.exe transform TYPE FILE.xml");
             Console.Error.WriteLine("       Example.exe tonegenerator FREQUENCY DURATION [FREQUENCY2]");
+            Console.Error.WriteLine("       Example.exe create CONTRACTTYPE [PARTNER...]");
             return 2;
         }
 
@@ -108,6 +113,42 @@ namespace Example
                 Print(playTone.ResponsePort.Test());
             }
             Print(mainPort.Get().Test());
+            return 0;
+        }
+
+        /// <summary>
+        /// Prints what the contract's ServiceModel reports, then the Create request that its
+        /// CreateService posts to the constructor port.
+        /// </summary>
+        private static int CreateService(string[] args)
+        {
+            Type contract = FindType(args[1]);
+            if (contract == null || contract.GetMethod("ServiceModel") == null)
+            {
+                Console.Error.WriteLine("unknown contract type " + args[1]);
+                return 1;
+            }
+            Print(contract.GetMethod("ServiceModel").Invoke(null, null));
+            ConstructorPort constructorPort = new ConstructorPort();
+            if (args.Length == 2)
+            {
+                contract.GetMethod("CreateService", new Type[] { typeof(ConstructorPort) }).Invoke(null, new object[] { constructorPort });
+            }
+            else
+            {
+                List<PartnerType> partners = new List<PartnerType>();
+                for (int i = 2; i < args.Length; i++)
+                {
+                    PartnerType partner = new PartnerType();
+                    partner.Name = args[i];
+                    partners.Add(partner);
+                }
+                contract.GetMethod("CreateService", new Type[] { typeof(ConstructorPort), typeof(PartnerType[]) })
+                    .Invoke(null, new object[] { constructorPort, partners.ToArray() });
+            }
+            Create create;
+            constructorPort.Test(out create);
+            Print(create.Body);
             return 0;
         }
 

@@ -28,9 +28,9 @@ namespace VELTAVEX.DrawSquare.Proxy
     [XmlRoot("DrawSquareState", Namespace="http://www.roboteducation.org/drawsquare.html")]
     public class DrawSquareState : ICloneable, IDssSerializable
     {
-	    string _currentAction;
+	    Direction _currentAction;
 	    [DataMember()]
-	    public string CurrentAction
+	    public Direction CurrentAction
 	    {
 		    get
 		    {
@@ -81,7 +81,7 @@ namespace VELTAVEX.DrawSquare.Proxy
 		    else
 		    {
 			    writer.Write((byte)1);
-			    writer.Write(this.CurrentAction);
+			    writer.Write((int)this.CurrentAction);
 		    }
         }
 
@@ -96,11 +96,23 @@ namespace VELTAVEX.DrawSquare.Proxy
 		    }
 		    else
 		    {
-			    this.CurrentAction = reader.ReadString();
+			    this.CurrentAction = (Direction)reader.ReadInt32();
 		    }
 		    return this; 
 	    }
 
+    }
+
+    /// <summary>
+    /// What the robot is doing while it draws the square
+    /// </summary>
+    [DataContract()]
+    public enum Direction
+    {
+        Stop,
+        Forward,
+        TurnLeft,
+        TurnRight,
     }
 
     #region DrawSquareOperations Portset
@@ -177,6 +189,27 @@ namespace VELTAVEX.DrawSquare.Proxy
             op.Body = body ?? new GetRequestType();
             Post(op);
             return op.ResponsePort;
+        }
+    }
+
+    /// <summary>
+    /// DrawSquareService Get Operation
+    /// </summary>
+    [XmlType(IncludeInSchema=false)]
+    public class Get : Get<GetRequestType, PortSet<DrawSquareState, Fault>>
+    {
+        public Get()
+        {
+        }
+
+        public Get(GetRequestType body)
+            : base(body)
+        {
+        }
+
+        public Get(GetRequestType body, PortSet<DrawSquareState, Fault> responsePort)
+            : base(body, responsePort)
+        {
         }
     }
 

@@ -188,5 +188,24 @@ namespace VELTAVEX.LightSeek.Proxy
      
     }
 
+    /// <summary>
+    /// Get
+    /// </summary>
+    [XmlType(IncludeInSchema = false)]
+    public class Get : Get<GetRequestType, PortSet<LightSeekState, Fault>>
+    {
+        public Get()
+        {
+        }
 
+        public Get(GetRequestType body)
+            : base(body)
+        {
+        }
+
+        public Get(GetRequestType body, PortSet<LightSeekState, Fault> responsePort)
+            : base(body, responsePort)
+        {
+        }
+    }
 }
