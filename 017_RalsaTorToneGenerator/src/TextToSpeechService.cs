@@ -71,15 +71,7 @@ namespace RalsaTor.ToneGenerator
         [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> PlayToneHandler(PlayTone playTone)
         {
-            _state.PlayingTone = true;
-            try
-            {
-                Console.Beep(playTone.Body.Frequency, playTone.Body.Duration);
-            }
-            finally
-            {
-                _state.PlayingTone = false;
-            }
+            Play(playTone.Body.Duration, playTone.Body.Frequency);
             playTone.ResponsePort.Post(DefaultUpdateResponseType.Instance);
             yield break;
         }
@@ -90,18 +82,29 @@ namespace RalsaTor.ToneGenerator
         [ServiceHandler(ServiceHandlerBehavior.Exclusive)]
         public virtual IEnumerator<ITask> PlayTone2Handler(PlayTone2 playTone2)
         {
+            Play(playTone2.Body.Duration, playTone2.Body.Frequency1, playTone2.Body.Frequency2);
+            playTone2.ResponsePort.Post(DefaultUpdateResponseType.Instance);
+            yield break;
+        }
+
+        /// <summary>
+        /// Sounds each frequency in turn for the duration; PlayingTone is true meanwhile and false
+        /// again afterwards, also when Beep refuses the values
+        /// </summary>
+        private void Play(int duration, params int[] frequencies)
+        {
             _state.PlayingTone = true;
             try
             {
-                Console.Beep(playTone2.Body.Frequency1, playTone2.Body.Duration);
-                Console.Beep(playTone2.Body.Frequency2, playTone2.Body.Duration);
+                foreach (int frequency in frequencies)
+                {
+                    Console.Beep(frequency, duration);
+                }
             }
             finally
             {
                 _state.PlayingTone = false;
             }
-            playTone2.ResponsePort.Post(DefaultUpdateResponseType.Instance);
-            yield break;
         }
     }
 
