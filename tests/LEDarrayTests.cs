@@ -66,6 +66,12 @@ namespace Tests
             Assert.True(proxy.State);
             Assert.True(((Service.SetSingleRequest)Host.Convert(typeof(LedTransforms), proxy)).State);
         }
+        [Fact]
+        public void EveryRegisteredTypeConvertsToItsTwin()
+        {
+            Assert.Equal(5, Host.ConvertEveryRegisteredType(typeof(LedTransforms), typeof(Proxy.LED).Assembly, "RalsaTor.LEDarray"));
+            Assert.Equal(5, Host.ConvertEveryRegisteredType(typeof(LedTransforms), typeof(Service.LED).Assembly, "RalsaTor.LEDarray"));
+        }
     }
 
     public class LEDarrayProxyTests

@@ -68,6 +68,12 @@ namespace Tests
             Assert.Equal(request.Sensors, proxy.Sensors);
             Assert.NotSame(request.Sensors, proxy.Sensors);
         }
+        [Fact]
+        public void EveryRegisteredTypeConvertsToItsTwin()
+        {
+            Assert.Equal(9, Host.ConvertEveryRegisteredType(typeof(BaseTransforms), typeof(BaseProxy.ScribblerState).Assembly, "VELTAVEX.ScribblerBase"));
+            Assert.Equal(9, Host.ConvertEveryRegisteredType(typeof(BaseTransforms), typeof(BaseService.ScribblerState).Assembly, "VELTAVEX.ScribblerBase"));
+        }
     }
 
     public class ScribblerServicesTransformTests
