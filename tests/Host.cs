@@ -34,9 +34,9 @@ namespace Tests
         }
 
         /// <summary>
-        /// Every type of the namespace that has a transform registered converts, from a new
-        /// instance, to its twin: the type of the same name with ".Proxy" added or taken away.
-        /// Returns how many types were converted.
+        /// Every type of the namespace that has a transform registered by this class converts, from
+        /// a new instance, to its twin: the type of the same name (a nested type's with its outer
+        /// type's) with ".Proxy" added or taken away. Returns how many types were converted.
         /// </summary>
         public static int ConvertEveryRegisteredType(Type transforms, Assembly types, string namespacePrefix)
         {
@@ -45,10 +45,12 @@ namespace Tests
             foreach (Type type in types.GetTypes())
             {
                 Transform transform = TransformBase.GetTransform(type);
-                if (type.Namespace == null || !type.Namespace.StartsWith(namespacePrefix) || transform == null) continue;
+                if (type.Namespace == null || !type.Namespace.StartsWith(namespacePrefix) || transform == null
+                    || transform.Method.DeclaringType != transforms) continue;
+                string name = type.FullName.Substring(type.Namespace.Length + 1);
                 string twin = type.Namespace.EndsWith(".Proxy")
-                    ? type.Namespace.Substring(0, type.Namespace.Length - ".Proxy".Length) + "." + type.Name
-                    : type.Namespace + ".Proxy." + type.Name;
+                    ? type.Namespace.Substring(0, type.Namespace.Length - ".Proxy".Length) + "." + name
+                    : type.Namespace + ".Proxy." + name;
                 Assert.Equal(twin, transform(Activator.CreateInstance(type)).GetType().FullName);
                 converted++;
             }

@@ -9,7 +9,7 @@ namespace Dss.Transforms.TransformLegoNxt
     /// <summary>
     /// TransformLegoNxt
     /// </summary>
-    public class Transforms : TransformBase
+    public partial class Transforms : TransformBase
     {
 
         /// <summary>
