@@ -111,6 +111,11 @@ namespace Tests
             Assert.NotSame(proxy.CenterSensor, service.CenterSensor);
             Assert.NotSame(proxy.RightSensor, service.RightSensor);
         }
+        [Fact]
+        public void EveryRegisteredTypeConvertsToItsTwin()
+        {
+            Assert.Equal(14, Host.ConvertEveryRegisteredType(typeof(ServicesTransforms), typeof(LedService.ScribblerLEDArrayState).Assembly, "VELTAVEX"));
+        }
     }
 
     public class ScribblerProxyTests

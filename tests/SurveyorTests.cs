@@ -84,11 +84,8 @@ namespace Tests
         [Fact]
         public void EveryRegisteredTypeOfBothPartsConvertsToItsTwin()
         {
-            // Both parts register into one runtime table, and 016's Drive namespace lies under 015's prefix:
-            // 016's types (one each way) are registered and counted first, then taken off 015's count (21 each way).
-            int drive = Host.ConvertEveryRegisteredType(typeof(DriveTransforms), typeof(DriveState).Assembly, Srv1 + ".Drive");
-            Assert.Equal(2, drive);
-            Assert.Equal(42, Host.ConvertEveryRegisteredType(typeof(SurveyorTransforms), typeof(Srv1CameraState).Assembly, Srv1) - drive);
+            Assert.Equal(2, Host.ConvertEveryRegisteredType(typeof(DriveTransforms), typeof(DriveState).Assembly, Srv1));
+            Assert.Equal(42, Host.ConvertEveryRegisteredType(typeof(SurveyorTransforms), typeof(Srv1CameraState).Assembly, Srv1));
         }
     }
 }
