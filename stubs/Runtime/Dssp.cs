@@ -141,13 +141,12 @@ namespace Microsoft.Dss.ServiceModel.DsspServiceBase
     /// </summary>
     public abstract class DsspServiceBase
     {
-        private readonly DsspServiceCreationPort _creationPort;
         private readonly ReaderWriterLockSlim _handlerLock = new ReaderWriterLockSlim(LockRecursionPolicy.SupportsRecursion);
         private PortSet _mainPort;
 
+        /// <summary>The stand-in reports nothing on the creation port, so it is not kept.</summary>
         protected DsspServiceBase(DsspServiceCreationPort creationPort)
         {
-            _creationPort = creationPort;
         }
 
         /// <summary>The service's main port once it has started.</summary>
