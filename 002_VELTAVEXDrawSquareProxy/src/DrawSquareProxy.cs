@@ -51,7 +51,7 @@ namespace VELTAVEX.DrawSquare.Proxy
 		    DrawSquareState to = target as DrawSquareState;
 		    if (to == null)
 		    {
-			    throw new ArgumentException("CopyTo({0}) requires type {0}", GetType().FullName);
+			    throw new ArgumentException(string.Format("CopyTo({0}) requires type {0}", GetType().FullName));
 		    }
 		
 		    to.CurrentAction = this.CurrentAction;

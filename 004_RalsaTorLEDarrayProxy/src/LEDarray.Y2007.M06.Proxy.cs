@@ -90,7 +90,7 @@ namespace RalsaTor.LEDarray.Proxy
             global::RalsaTor.LEDarray.Proxy.SetVectorRequest typedTarget = target as global::RalsaTor.LEDarray.Proxy.SetVectorRequest;
             if ((typedTarget == null))
             {
-                throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+                throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             }
             // Which is copied as given, with no check that it lies within the vector's range.
             typedTarget.Which = this.Which;
@@ -244,7 +244,7 @@ namespace RalsaTor.LEDarray.Proxy
             global::RalsaTor.LEDarray.Proxy.LED typedTarget = target as global::RalsaTor.LEDarray.Proxy.LED;
             if ((typedTarget == null))
             {
-                throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+                throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             }
             typedTarget.HardwareIdentifier = this.HardwareIdentifier;
             // DateTime and bool are value types, so plain assignment already gives the target its
@@ -328,7 +328,7 @@ namespace RalsaTor.LEDarray.Proxy
             global::RalsaTor.LEDarray.Proxy.LEDVector typedTarget = target as global::RalsaTor.LEDarray.Proxy.LEDVector;
             if ((typedTarget == null))
             {
-                throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+                throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             }
             typedTarget.LEDVec = ((global::RalsaTor.LEDarray.Proxy.LEDVector)(this.Clone())).LEDVec;
         }

@@ -46,7 +46,7 @@ namespace VELTAVEX.LightSeek.Proxy
             {
                 // The type's full name fills the message; the second string becomes the argument's
                 // parameter name.
-                throw new ArgumentException("CopyTo({0}) requires type {0}", GetType().FullName);
+                throw new ArgumentException(string.Format("CopyTo({0}) requires type {0}", GetType().FullName));
             }
 
             // Strings are immutable, so sharing the reference gives an independent copy.

@@ -40,7 +40,7 @@ namespace VELTAVEX.ScribblerBase.Proxy
         {
             MySubscribeRequestType typedTarget = target as MySubscribeRequestType;
             if (typedTarget == null)
-                throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+                throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             // The list is copied into a new one; null stays null.
             typedTarget.Sensors = this.Sensors == null ? null : new System.Collections.Generic.List<string>(this.Sensors);
             typedTarget.Subscriber = this.Subscriber;

@@ -66,7 +66,7 @@ namespace VELTAVEX.ScribblerBase.Proxy
             // A null target or one of another type fails the cast and throws before any field is
             // copied.
             if (typedTarget == null)
-                throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+                throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             typedTarget.Duration = this.Duration;
             typedTarget.Frequency1 = this.Frequency1;
             typedTarget.Frequency2 = this.Frequency2;

@@ -29,7 +29,7 @@ namespace VELTAVEX.ScribblerBase.Proxy
         {
             ScribblerCommand typedTarget = target as ScribblerCommand;
             if (typedTarget == null)
-                throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+                throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             typedTarget.CommandType = this.CommandType;
             // The payload is copied into a new array; null stays null.
             typedTarget.Data = this.Data == null ? null : (byte[])this.Data.Clone();

@@ -115,7 +115,7 @@ namespace VELTAVEX.ScribblerBase.Proxy
         {
             ScribblerState typedTarget = target as ScribblerState;
             if (typedTarget == null)
-                throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+                throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             typedTarget.RobotName = this.RobotName;
             typedTarget.IRLeft = this.IRLeft;
             typedTarget.IRRight = this.IRRight;

@@ -34,7 +34,7 @@ namespace VELTAVEX.ScribblerBase.Proxy
         {
             SetAllLedsBody typedTarget = target as SetAllLedsBody;
             if (typedTarget == null)
-                throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+                throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             typedTarget.LeftLED = this.LeftLED;
             typedTarget.RightLED = this.RightLED;
             typedTarget.CenterLED = this.CenterLED;

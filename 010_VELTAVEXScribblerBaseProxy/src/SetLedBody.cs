@@ -29,7 +29,7 @@ namespace VELTAVEX.ScribblerBase.Proxy
         {
             SetLedBody typedTarget = target as SetLedBody;
             if (typedTarget == null)
-                throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+                throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             typedTarget.LED = this.LED;
             typedTarget.State = this.State;
         }

@@ -29,7 +29,7 @@ namespace VELTAVEX.ScribblerBase.Proxy
         {
             SetMotorsBody typedTarget = target as SetMotorsBody;
             if (typedTarget == null)
-                throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+                throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             typedTarget.LeftSpeed = this.LeftSpeed;
             typedTarget.RightSpeed = this.RightSpeed;
         }

@@ -35,7 +35,7 @@ namespace VELTAVEX.ScribblerBase.Proxy
             SetNameBody typedTarget = target as SetNameBody;
             // A null target or one of another type throws before anything is copied.
             if (typedTarget == null)
-                throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+                throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             typedTarget.NewName = this.NewName;
         }
         

@@ -62,7 +62,7 @@ namespace VELTAVEX.ScribblerBackupMonitor.Proxy
         public virtual void CopyTo(Microsoft.Dss.Core.IDssSerializable target)
         {
             ScribblerBackupMonitorState value = target as ScribblerBackupMonitorState;
-            if (value == null) throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+            if (value == null) throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             value.PlayDuration = this.PlayDuration;
             value.PauseDuration = this.PauseDuration;
             value.Frequency1 = this.Frequency1;

@@ -62,7 +62,7 @@ namespace VELTAVEX.ScribblerHeartBeat.Proxy
         public virtual void CopyTo(Microsoft.Dss.Core.IDssSerializable target)
         {
             ScribblerHeartBeatState value = target as ScribblerHeartBeatState;
-            if (value == null) throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+            if (value == null) throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             value.Connected = this.Connected;
             value.whichLED = this.whichLED;
             value.LEDState = this.LEDState;

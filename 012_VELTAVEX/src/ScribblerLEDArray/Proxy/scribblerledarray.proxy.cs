@@ -101,7 +101,7 @@ namespace VELTAVEX.ScribblerLEDArray.Proxy
 		public virtual void CopyTo(Microsoft.Dss.Core.IDssSerializable target)
 		{
 			ScribblerLEDArrayState value = target as ScribblerLEDArrayState;
-			if (value == null) throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+			if (value == null) throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
 			if (LEDs != null)
 			{
 				value.LEDs = new System.Collections.Generic.List<pxLedVector>();
@@ -233,7 +233,7 @@ namespace VELTAVEX.ScribblerLEDArray.Proxy
 		public virtual void CopyTo(Microsoft.Dss.Core.IDssSerializable target)
 		{
             SetSingleRequest value = target as SetSingleRequest;
-			if (value == null) throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+			if (value == null) throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             value.Which = this.Which;
             value.State = this.State;
 		}
@@ -323,7 +323,7 @@ namespace VELTAVEX.ScribblerLEDArray.Proxy
 		public virtual void CopyTo(Microsoft.Dss.Core.IDssSerializable target)
 		{
             SetVectorRequest value = target as SetVectorRequest;
-			if (value == null) throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+			if (value == null) throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             value.Which = this.Which;
             // State is cloned, so the copy does not share the vector with this request.
             value.State = this.State == null ? null : (pxLedVector)(this.State.Clone());

@@ -58,7 +58,7 @@ namespace VELTAVEX.ScribblerLightSensor.Proxy
         public virtual void CopyTo(Microsoft.Dss.Core.IDssSerializable target)
         {
             ScribblerLightSensorState value = target as ScribblerLightSensorState;
-            if (value == null) throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+            if (value == null) throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             value.LeftSensor = this.LeftSensor == null ? null : (AnalogSensorState)this.LeftSensor.Clone();
             value.CenterSensor = this.CenterSensor == null ? null : (AnalogSensorState)this.CenterSensor.Clone();
             value.RightSensor = this.RightSensor == null ? null : (AnalogSensorState)this.RightSensor.Clone();

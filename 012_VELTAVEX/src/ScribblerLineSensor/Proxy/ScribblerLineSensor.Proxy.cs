@@ -116,7 +116,7 @@ namespace VELTAVEX.ScribblerLineSensor.Proxy
         public virtual void CopyTo(Microsoft.Dss.Core.IDssSerializable target)
         {
             ScribblerLineSensorState value = target as ScribblerLineSensorState;
-            if (value == null) throw new System.ArgumentException("CopyTo({0}) requires type {0}", this.GetType().FullName);
+            if (value == null) throw new System.ArgumentException(string.Format("CopyTo({0}) requires type {0}", this.GetType().FullName));
             value.LineDetected = this.LineDetected;
             value.LocationOfLine = this.LocationOfLine;
             value.TimeStamp = this.TimeStamp;
