@@ -1,4 +1,4 @@
-extern alias Surveyor016;
+extern alias SurveyorDrive;
 
 using System;
 using System.Collections.Generic;
@@ -7,7 +7,7 @@ using Xunit;
 using CameraProxy = ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Proxy;
 using DriveState = ZaldeNo.Robotics.Services.Surveyor.Srv1.Drive.DriveState;
 using DriveProxy = ZaldeNo.Robotics.Services.Surveyor.Srv1.Drive.Proxy;
-using DriveTransforms = Surveyor016::Dss.Transforms.TransformSurveyor.Transforms;
+using DriveTransforms = SurveyorDrive::Dss.Transforms.TransformSurveyor.Transforms;
 using SurveyorTransforms = Dss.Transforms.TransformSurveyor.Transforms;
 
 namespace Tests

@@ -1,4 +1,4 @@
-// Stand-in for the outside battery service's proxy state, written from 007's transforms, which
+// Stand-in for the outside battery service's proxy state, written from the LegoNxt services' transforms, which
 // cast both sides' LegoNxt battery state to it and copy these three fields.
 using Microsoft.Dss.Core.Attributes;
 

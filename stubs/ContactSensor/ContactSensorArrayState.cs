@@ -1,5 +1,5 @@
-// Stand-in for the outside contact sensor service's proxy array state, written from 007's
-// transforms, which only clone it through IDssSerializable.
+// Stand-in for the outside contact sensor service's proxy array state, written from the LegoNxt
+// services' transforms, which only clone it through IDssSerializable.
 using System;
 using System.IO;
 using Microsoft.Dss.Core;

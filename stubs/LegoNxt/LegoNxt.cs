@@ -1,5 +1,5 @@
 // Stand-in for the outside LegoNxt brick service's types and its NxtDirect state (service side),
-// written from 006's transforms: each type has only the members the transforms copy.
+// written from the LegoNxt transforms: each type has only the members the transforms copy.
 using System;
 using System.Collections.ObjectModel;
 using Microsoft.Dss.Core.Attributes;

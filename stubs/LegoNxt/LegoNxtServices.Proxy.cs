@@ -1,5 +1,5 @@
 // Stand-in for the outside LegoNxt sound, battery, contact sensor and backup beep services'
-// types (proxy side), written from 007's transforms: each type has only the members they copy.
+// types (proxy side), written from their transforms: each type has only the members they copy.
 using System;
 using System.Collections.Generic;
 using Microsoft.Dss.Core.Attributes;
@@ -23,7 +23,7 @@ namespace Microsoft.Robotics.Services.LegoNxt.Sound.Proxy
 
 namespace Microsoft.Robotics.Services.LegoNxt.Battery.Proxy
 {
-    /// <summary>Derives from the proxy BatteryState: 007 casts both sides' battery state to it.</summary>
+    /// <summary>Derives from the proxy BatteryState: its transform casts both sides' battery state to it.</summary>
     [DataContract]
     public class LegoNxtBatteryState : BatteryState
     {

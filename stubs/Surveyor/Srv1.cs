@@ -1,4 +1,4 @@
-// Stand-in for the outside Surveyor SRV-1 service's types (service and proxy side), written from 015's transforms.
+// Stand-in for the outside Surveyor SRV-1 service's types (service and proxy side), written from the Surveyor transforms.
 using Microsoft.Dss.Core.Attributes;
 
 namespace ZaldeNo.Robotics.Services.Surveyor.Srv1
