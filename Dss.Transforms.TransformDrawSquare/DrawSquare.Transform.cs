@@ -17,7 +17,7 @@ namespace Dss.Transforms.TransformDrawSquare
             // The enum crosses by its integer value, not its name, so both Direction enums must
             // keep the same member order and values; a reordered member maps to a different
             // action.
-            transformTo.CurrentAction = ((source_.Direction)((int)(from_xform.CurrentAction)));
+            transformTo.CurrentAction = (source_.Direction)from_xform.CurrentAction;
             return transformTo;
         }
 
@@ -26,7 +26,7 @@ namespace Dss.Transforms.TransformDrawSquare
             proxy_.DrawSquareState transformTo = new proxy_.DrawSquareState();
             source_.DrawSquareState from_xform = transformFrom as source_.DrawSquareState;
 
-            transformTo.CurrentAction = ((VELTAVEX.DrawSquare.Proxy.Direction)((int)(from_xform.CurrentAction)));
+            transformTo.CurrentAction = (proxy_.Direction)from_xform.CurrentAction;
             return transformTo;
         }
 

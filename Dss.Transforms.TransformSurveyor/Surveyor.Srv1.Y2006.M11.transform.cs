@@ -58,12 +58,12 @@ namespace Dss.Transforms.TransformSurveyor
 				if (parameter.Cameras != null)
 				{
 					transformed.Cameras = new System.Collections.Generic.List<ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.CameraInstance>();
-					foreach (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Proxy.CameraInstance edIter in parameter.Cameras)
+					foreach (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Proxy.CameraInstance camera in parameter.Cameras)
 					{
 						// Null entries are kept as nulls, so the result has the same count and
 						// order as the source. For example, [cam, null, cam] becomes three entries
 						// with null in the middle.
-						transformed.Cameras.Add(edIter == null ? null : (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.CameraInstance)Transform_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Proxy_CameraInstance_TO_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_CameraInstance(edIter));
+						transformed.Cameras.Add(camera == null ? null : (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.CameraInstance)Transform_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Proxy_CameraInstance_TO_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_CameraInstance(camera));
 					}
 				}
 				// Selected is converted on its own, not looked up in Cameras. Even when the
@@ -94,9 +94,9 @@ namespace Dss.Transforms.TransformSurveyor
 				if (parameter.Cameras != null)
 				{
 					transformed.Cameras = new System.Collections.Generic.List<ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Proxy.CameraInstance>();
-					foreach (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.CameraInstance edIter in parameter.Cameras)
+					foreach (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.CameraInstance camera in parameter.Cameras)
 					{
-						transformed.Cameras.Add(edIter == null ? null : (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Proxy.CameraInstance)Transform_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_CameraInstance_TO_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Proxy_CameraInstance(edIter));
+						transformed.Cameras.Add(camera == null ? null : (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Proxy.CameraInstance)Transform_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_CameraInstance_TO_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Proxy_CameraInstance(camera));
 					}
 				}
 				// Gives a separate copy even when Selected is one of the Cameras entries, so
@@ -162,7 +162,7 @@ namespace Dss.Transforms.TransformSurveyor
 					// BlockCopy counts in bytes, and here the byte count equals the element count
 					// because the array is byte[]. For example, a 4800-byte frame copies 4800
 					// bytes.
-					System.Buffer.BlockCopy(parameter.Frame, (int)0, transformed.Frame, (int)0, parameter.Frame.GetLength(0));
+					System.Buffer.BlockCopy(parameter.Frame, 0, transformed.Frame, 0, parameter.Frame.GetLength(0));
 				}
 				transformed.TimeStamp = parameter.TimeStamp;
 			
@@ -184,7 +184,7 @@ namespace Dss.Transforms.TransformSurveyor
 				if (parameter.Frame != null)
 				{
 					transformed.Frame = new byte[parameter.Frame.GetLength(0)];
-					System.Buffer.BlockCopy(parameter.Frame, (int)0, transformed.Frame, (int)0, parameter.Frame.GetLength(0));
+					System.Buffer.BlockCopy(parameter.Frame, 0, transformed.Frame, 0, parameter.Frame.GetLength(0));
 				}
 				transformed.TimeStamp = parameter.TimeStamp;
 			
@@ -715,9 +715,9 @@ namespace Dss.Transforms.TransformSurveyor
 				if (parameter.SupportedFormats != null)
 				{
 					transformed.SupportedFormats = new System.Collections.Generic.List<ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Format>();
-					foreach (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Proxy.Format edIter in parameter.SupportedFormats)
+					foreach (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Proxy.Format format in parameter.SupportedFormats)
 					{
-						transformed.SupportedFormats.Add(edIter == null ? null : (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Format)Transform_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Proxy_Format_TO_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Format(edIter));
+						transformed.SupportedFormats.Add(format == null ? null : (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Format)Transform_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Proxy_Format_TO_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Format(format));
 					}
 				}
 				transformed.Format = parameter.Format == null ? null : (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Format)Transform_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Proxy_Format_TO_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Format(parameter.Format);
@@ -742,9 +742,9 @@ namespace Dss.Transforms.TransformSurveyor
 				if (parameter.SupportedFormats != null)
 				{
 					transformed.SupportedFormats = new System.Collections.Generic.List<ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Proxy.Format>();
-					foreach (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Format edIter in parameter.SupportedFormats)
+					foreach (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Format format in parameter.SupportedFormats)
 					{
-						transformed.SupportedFormats.Add(edIter == null ? null : (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Proxy.Format)Transform_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Format_TO_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Proxy_Format(edIter));
+						transformed.SupportedFormats.Add(format == null ? null : (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Proxy.Format)Transform_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Format_TO_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Proxy_Format(format));
 					}
 				}
 				transformed.Format = parameter.Format == null ? null : (ZaldeNo.Robotics.Services.Surveyor.Srv1.Camera.Proxy.Format)Transform_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Format_TO_ZaldeNo_Robotics_Services_Surveyor_Srv1_Camera_Proxy_Format(parameter.Format);

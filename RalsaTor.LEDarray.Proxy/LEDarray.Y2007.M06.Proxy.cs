@@ -98,7 +98,7 @@ namespace RalsaTor.LEDarray.Proxy
             // and a null State stays null.
             typedTarget.State = ((this.State == null) 
                         ? null
-                        : ((LEDVector)(((IDssSerializable)(this.State)).Clone())));
+                        : ((LEDVector)(this.State.Clone())));
         }
         
         /// <summary>
@@ -111,7 +111,7 @@ namespace RalsaTor.LEDarray.Proxy
             clone.Which = this.Which;
             clone.State = ((this.State == null) 
                         ? null
-                        : ((LEDVector)(((IDssSerializable)(this.State)).Clone())));
+                        : ((LEDVector)(this.State.Clone())));
             return clone;
         }
         
@@ -129,7 +129,7 @@ namespace RalsaTor.LEDarray.Proxy
                 writer.Write(((byte)(1)));
                 // State is written as embedded XML through the DSS helper, not field by field, so
                 // Deserialize must read it back with DeserializeXml for the same type.
-                BinarySerializationHelper.SerializeAsXml(writer, ((object)(this._state)));
+                BinarySerializationHelper.SerializeAsXml(writer, this._state);
             }
         }
         
@@ -142,11 +142,9 @@ namespace RalsaTor.LEDarray.Proxy
             // Must read in the same order Serialize writes: a 4-byte Which, then the presence
             // byte, then the XML payload for State only when the byte is non-zero.
             this.Which = reader.ReadInt32();
-            byte State_notnull = reader.ReadByte();
-            // The loop runs its body at most once, because the flag is cleared after the first
-            // pass. If the flag byte is 0, State keeps whatever value it already had and is not
-            // reset to null. Any non-zero flag means a vector follows.
-            for (; (State_notnull != 0); State_notnull = 0)
+            // If the flag byte is 0, State keeps whatever value it already had and is not reset to
+            // null. Any non-zero flag means a vector follows.
+            if (reader.ReadByte() != 0)
             {
                 this.State = ((LEDVector)(BinarySerializationHelper.DeserializeXml(reader, typeof(LEDVector))));
             }
