@@ -6,7 +6,6 @@ using W3C.Soap;
 
 using System;
 using System.Collections.Generic;
-using System.Security.Cryptography.X509Certificates;
 
 namespace Dss.Transforms.TransformLEDarray
 {
@@ -32,13 +31,13 @@ namespace Dss.Transforms.TransformLEDarray
                   {
                         // A new list is built, so the result never shares a list with the input.
                         retVal.LEDs = new List<RalsaTor.LEDarray.LEDVector>();
-                        foreach (RalsaTor.LEDarray.Proxy.LEDVector myvar in state.LEDs)
+                        foreach (RalsaTor.LEDarray.Proxy.LEDVector vector in state.LEDs)
                         {
                               // Null entries are kept as null, not dropped, so the count and each
                               // vector's index match the input. For example, [v0, null, v2]
                               // becomes [v0', null, v2'].
-                              retVal.LEDs.Add(myvar == null ? null : (RalsaTor.LEDarray.LEDVector)Transform_RalsaTor_LEDarray_Proxy_LEDVector_TO_RalsaTor_LEDarray_LEDVector(
-                                     myvar));
+                              retVal.LEDs.Add(vector == null ? null : (RalsaTor.LEDarray.LEDVector)Transform_RalsaTor_LEDarray_Proxy_LEDVector_TO_RalsaTor_LEDarray_LEDVector(
+                                     vector));
                         }
 
                   }
@@ -57,12 +56,12 @@ namespace Dss.Transforms.TransformLEDarray
                   if (state.LEDs != null)
                   {
                         retVal.LEDs = new List<RalsaTor.LEDarray.Proxy.LEDVector>();
-                        foreach (RalsaTor.LEDarray.LEDVector myvar in state.LEDs)
+                        foreach (RalsaTor.LEDarray.LEDVector vector in state.LEDs)
                         {
                               // Null entries are carried through so positions stay aligned with
                               // the source list.
-                              retVal.LEDs.Add(myvar == null ? null : (RalsaTor.LEDarray.Proxy.LEDVector)Transform_RalsaTor_LEDarray_LEDVector_TO_RalsaTor_LEDarray_Proxy_LEDVector(
-                                     myvar));
+                              retVal.LEDs.Add(vector == null ? null : (RalsaTor.LEDarray.Proxy.LEDVector)Transform_RalsaTor_LEDarray_LEDVector_TO_RalsaTor_LEDarray_Proxy_LEDVector(
+                                     vector));
                         }
 
                   }
@@ -134,11 +133,11 @@ namespace Dss.Transforms.TransformLEDarray
                   if (ledvector.LEDVec != null)
                   {
                         retVal.LEDVec = new List<RalsaTor.LEDarray.LED>();
-                        foreach (RalsaTor.LEDarray.Proxy.LED myvar in ledvector.LEDVec)
+                        foreach (RalsaTor.LEDarray.Proxy.LED led in ledvector.LEDVec)
                         {
                               // Null LEDs keep their slot so the order of lights is unchanged.
-                              retVal.LEDVec.Add(myvar == null ? null : (RalsaTor.LEDarray.LED)Transform_RalsaTor_LEDarray_Proxy_LED_TO_RalsaTor_LEDarray_LED(
-                                     myvar));
+                              retVal.LEDVec.Add(led == null ? null : (RalsaTor.LEDarray.LED)Transform_RalsaTor_LEDarray_Proxy_LED_TO_RalsaTor_LEDarray_LED(
+                                     led));
                         }
 
                   }
@@ -155,11 +154,11 @@ namespace Dss.Transforms.TransformLEDarray
                   if (ledvector.LEDVec != null)
                   {
                         retVal.LEDVec = new List<RalsaTor.LEDarray.Proxy.LED>();
-                        foreach (RalsaTor.LEDarray.LED myvar in ledvector.LEDVec)
+                        foreach (RalsaTor.LEDarray.LED led in ledvector.LEDVec)
                         {
                               // Null LEDs keep their slot so the order of lights is unchanged.
-                              retVal.LEDVec.Add(myvar == null ? null : (RalsaTor.LEDarray.Proxy.LED)Transform_RalsaTor_LEDarray_LED_TO_RalsaTor_LEDarray_Proxy_LED(
-                                     myvar));
+                              retVal.LEDVec.Add(led == null ? null : (RalsaTor.LEDarray.Proxy.LED)Transform_RalsaTor_LEDarray_LED_TO_RalsaTor_LEDarray_Proxy_LED(
+                                     led));
                         }
 
                   }

@@ -3,8 +3,8 @@ using Microsoft.Dss.Core.Transforms;
 
 using LnxtMain=Microsoft.Robotics.Services.LegoNxt;
 using pxyLnxtMain=Microsoft.Robotics.Services.LegoNxt.Proxy;
-using LnxtB=Microsoft.Robotics.Services.LegoNxt.NxtDirect;
-using pxyLnxtB=Microsoft.Robotics.Services.LegoNxt.NxtDirect.Proxy;
+using LnxtDirect=Microsoft.Robotics.Services.LegoNxt.NxtDirect;
+using pxyLnxtDirect=Microsoft.Robotics.Services.LegoNxt.NxtDirect.Proxy;
 
 namespace Dss.Transforms.TransformLegoNxt
 {
@@ -23,16 +23,16 @@ namespace Dss.Transforms.TransformLegoNxt
         /// </summary>
         public static void Register()
         {            
-            // The NxtDirect state comes from a second namespace, aliased LnxtB and pxyLnxtB, not
+            // The NxtDirect state comes from a second namespace, aliased LnxtDirect and pxyLnxtDirect, not
             // from the main LegoNxt namespace. Its pair must use the matching alias on both sides:
-            // mixing LnxtB with pxyLnxtMain, or the reverse, would register a delegate whose name
+            // mixing LnxtDirect with pxyLnxtMain, or the reverse, would register a delegate whose name
             // promises one type under the key of another.
-            TransformBase.AddProxyTransform(typeof(pxyLnxtB.NxtDirectState), new Transform(Transform_Microsoft_Robotics_Services_LegoNxt_NxtDirect_Proxy_NxtDirectState_TO_Microsoft_Robotics_Services_LegoNxt_NxtDirect_NxtDirectState));
+            TransformBase.AddProxyTransform(typeof(pxyLnxtDirect.NxtDirectState), new Transform(Transform_Microsoft_Robotics_Services_LegoNxt_NxtDirect_Proxy_NxtDirectState_TO_Microsoft_Robotics_Services_LegoNxt_NxtDirect_NxtDirectState));
             // The key passed here is the service-side type and the delegate produces the proxy
             // type, the mirror of the line above. Swapping AddProxyTransform and
             // AddSourceTransform within a pair would file each delegate under the type it produces
             // rather than the type it consumes.
-            TransformBase.AddSourceTransform(typeof(LnxtB.NxtDirectState), new Transform(Transform_Microsoft_Robotics_Services_LegoNxt_NxtDirect_NxtDirectState_TO_Microsoft_Robotics_Services_LegoNxt_NxtDirect_Proxy_NxtDirectState));
+            TransformBase.AddSourceTransform(typeof(LnxtDirect.NxtDirectState), new Transform(Transform_Microsoft_Robotics_Services_LegoNxt_NxtDirect_NxtDirectState_TO_Microsoft_Robotics_Services_LegoNxt_NxtDirect_Proxy_NxtDirectState));
             // From here on every pair belongs to the main LegoNxt contract. Requests such as this
             // one and their LegoResponse counterparts are registered as separate pairs, because a
             // request type and its response type are distinct types and each needs its own key.

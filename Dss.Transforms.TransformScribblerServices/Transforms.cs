@@ -27,17 +27,17 @@ public class Transforms : TransformBase
       VELTAVEX.ScribblerLEDArray.ScribblerLEDArrayState transformTo = new VELTAVEX.ScribblerLEDArray.ScribblerLEDArrayState();
       // The 'as' cast yields null when transformFrom is not the proxy LED array state, and the
       // first member access then throws. So callers must pass exactly this type.
-      VELTAVEX.ScribblerLEDArray.Proxy.ScribblerLEDArrayState temp = 
+      VELTAVEX.ScribblerLEDArray.Proxy.ScribblerLEDArrayState source = 
         transformFrom as VELTAVEX.ScribblerLEDArray.Proxy.ScribblerLEDArrayState;
       
       // When the source list is null, the target keeps whatever LEDs value its constructor set,
       // rather than getting an empty list.
-      if ( temp.LEDs != null)
+      if ( source.LEDs != null)
       {
         // A fresh list is built so that adding to or removing from one side's list never changes
         // the other's.
         transformTo.LEDs = new List<RalsaTor.LEDarray.Proxy.LEDVector>();
-        foreach ( RalsaTor.LEDarray.Proxy.LEDVector item in temp.LEDs)
+        foreach ( RalsaTor.LEDarray.Proxy.LEDVector item in source.LEDs)
         {
           // Each vector is cloned so the two states share no LEDVector instances. Null entries
           // stay null, and order and duplicates are kept. A three-item list with a null in the
@@ -57,16 +57,16 @@ public class Transforms : TransformBase
 
       VELTAVEX.ScribblerLEDArray.Proxy.ScribblerLEDArrayState transformTo = new VELTAVEX.ScribblerLEDArray.Proxy.ScribblerLEDArrayState();
       // This fails in the same way as the proxy-side cast if the input is some other type.
-      VELTAVEX.ScribblerLEDArray.ScribblerLEDArrayState temp = 
+      VELTAVEX.ScribblerLEDArray.ScribblerLEDArrayState source = 
         transformFrom as VELTAVEX.ScribblerLEDArray.ScribblerLEDArrayState;
       
       // A null list is left as the target's default instead of becoming an empty one.
-      if ( temp.LEDs != null)
+      if ( source.LEDs != null)
       {
         transformTo.LEDs = new List<RalsaTor.LEDarray.Proxy.LEDVector>();
         // The service-side list also holds the proxy LEDVector type, so the items are cloned as
         // they are and not converted.
-        foreach ( RalsaTor.LEDarray.Proxy.LEDVector item in temp.LEDs)
+        foreach ( RalsaTor.LEDarray.Proxy.LEDVector item in source.LEDs)
         {
           // Items are cloned one by one, with null entries kept in place, just as in the opposite
           // direction.
@@ -84,15 +84,15 @@ public class Transforms : TransformBase
     {
 
       VELTAVEX.ScribblerLEDArray.SetSingleRequest transformTo = new VELTAVEX.ScribblerLEDArray.SetSingleRequest();
-      // The input must be the proxy SetSingleRequest, otherwise temp is null and the copy below
+      // The input must be the proxy SetSingleRequest, otherwise source is null and the copy below
       // throws.
-      VELTAVEX.ScribblerLEDArray.Proxy.SetSingleRequest temp = 
+      VELTAVEX.ScribblerLEDArray.Proxy.SetSingleRequest source = 
         transformFrom as VELTAVEX.ScribblerLEDArray.Proxy.SetSingleRequest;
       
       // Which and State are copied as they are. No range check is done here, so any index passes
       // through unchanged.
-      transformTo.Which = temp.Which;
-      transformTo.State = temp.State;
+      transformTo.Which = source.Which;
+      transformTo.State = source.State;
       return transformTo;
     }
     /// <summary>
@@ -105,11 +105,11 @@ public class Transforms : TransformBase
 
       VELTAVEX.ScribblerLEDArray.Proxy.SetSingleRequest transformTo = new VELTAVEX.ScribblerLEDArray.Proxy.SetSingleRequest();
       // The input must be the service-side SetSingleRequest.
-      VELTAVEX.ScribblerLEDArray.SetSingleRequest temp = 
+      VELTAVEX.ScribblerLEDArray.SetSingleRequest source = 
         transformFrom as VELTAVEX.ScribblerLEDArray.SetSingleRequest;
       
-      transformTo.Which = temp.Which;
-      transformTo.State = temp.State;
+      transformTo.Which = source.Which;
+      transformTo.State = source.State;
       return transformTo;
     }
     /// <summary>
@@ -122,13 +122,13 @@ public class Transforms : TransformBase
 
       VELTAVEX.ScribblerLEDArray.SetVectorRequest transformTo = new VELTAVEX.ScribblerLEDArray.SetVectorRequest();
       // The input must be the proxy SetVectorRequest.
-      VELTAVEX.ScribblerLEDArray.Proxy.SetVectorRequest temp = 
+      VELTAVEX.ScribblerLEDArray.Proxy.SetVectorRequest source = 
         transformFrom as VELTAVEX.ScribblerLEDArray.Proxy.SetVectorRequest;
       
-      transformTo.Which = temp.Which;
+      transformTo.Which = source.Which;
       // The vector is cloned so the request and its converted copy do not share one LEDVector. A
       // null vector stays null.
-      transformTo.State = temp.State == null ? null : (RalsaTor.LEDarray.Proxy.LEDVector)temp.State.Clone();
+      transformTo.State = source.State == null ? null : (RalsaTor.LEDarray.Proxy.LEDVector)source.State.Clone();
       return transformTo;
     }
     /// <summary>
@@ -141,12 +141,12 @@ public class Transforms : TransformBase
 
       VELTAVEX.ScribblerLEDArray.Proxy.SetVectorRequest transformTo = new VELTAVEX.ScribblerLEDArray.Proxy.SetVectorRequest();
       // The input must be the service-side SetVectorRequest.
-      VELTAVEX.ScribblerLEDArray.SetVectorRequest temp = 
+      VELTAVEX.ScribblerLEDArray.SetVectorRequest source = 
         transformFrom as VELTAVEX.ScribblerLEDArray.SetVectorRequest;
       
-      transformTo.Which = temp.Which;
+      transformTo.Which = source.Which;
       // The vector is cloned, and null is kept as null, as in the opposite direction.
-      transformTo.State = temp.State == null ? null : (RalsaTor.LEDarray.Proxy.LEDVector)temp.State.Clone();
+      transformTo.State = source.State == null ? null : (RalsaTor.LEDarray.Proxy.LEDVector)source.State.Clone();
       return transformTo;
     }
     /// <summary>
@@ -159,14 +159,14 @@ public class Transforms : TransformBase
 
       VELTAVEX.ScribblerLineSensor.ScribblerLineSensorState transformTo = new VELTAVEX.ScribblerLineSensor.ScribblerLineSensorState();
       // The input must be the proxy line sensor state.
-      VELTAVEX.ScribblerLineSensor.Proxy.ScribblerLineSensorState temp = 
+      VELTAVEX.ScribblerLineSensor.Proxy.ScribblerLineSensorState source = 
         transformFrom as VELTAVEX.ScribblerLineSensor.Proxy.ScribblerLineSensorState;
       
-      transformTo.LineDetected = temp.LineDetected;
-      transformTo.LocationOfLine = temp.LocationOfLine;
+      transformTo.LineDetected = source.LineDetected;
+      transformTo.LocationOfLine = source.LocationOfLine;
       // TimeStamp is passed through unchanged, so the converted state reports when the reading was
       // taken, not when it was converted.
-      transformTo.TimeStamp = temp.TimeStamp;
+      transformTo.TimeStamp = source.TimeStamp;
       return transformTo;
     }
     /// <summary>
@@ -179,12 +179,12 @@ public class Transforms : TransformBase
 
       VELTAVEX.ScribblerLineSensor.Proxy.ScribblerLineSensorState transformTo = new VELTAVEX.ScribblerLineSensor.Proxy.ScribblerLineSensorState();
       // The input must be the service-side line sensor state.
-      VELTAVEX.ScribblerLineSensor.ScribblerLineSensorState temp = 
+      VELTAVEX.ScribblerLineSensor.ScribblerLineSensorState source = 
         transformFrom as VELTAVEX.ScribblerLineSensor.ScribblerLineSensorState;
       
-      transformTo.LineDetected = temp.LineDetected;
-      transformTo.LocationOfLine = temp.LocationOfLine;
-      transformTo.TimeStamp = temp.TimeStamp;
+      transformTo.LineDetected = source.LineDetected;
+      transformTo.LocationOfLine = source.LocationOfLine;
+      transformTo.TimeStamp = source.TimeStamp;
       return transformTo;
     }
     /// <summary>
@@ -197,13 +197,13 @@ public class Transforms : TransformBase
 
       VELTAVEX.ScribblerHeartBeat.ScribblerHeartBeatState transformTo = new VELTAVEX.ScribblerHeartBeat.ScribblerHeartBeatState();
       // The input must be the proxy heartbeat state. All four fields are copied as they are.
-      VELTAVEX.ScribblerHeartBeat.Proxy.ScribblerHeartBeatState temp = 
+      VELTAVEX.ScribblerHeartBeat.Proxy.ScribblerHeartBeatState source = 
         transformFrom as VELTAVEX.ScribblerHeartBeat.Proxy.ScribblerHeartBeatState;
       
-      transformTo.Connected = temp.Connected;
-      transformTo.whichLED = temp.whichLED;
-      transformTo.LEDState = temp.LEDState;
-      transformTo.PauseTime = temp.PauseTime;
+      transformTo.Connected = source.Connected;
+      transformTo.whichLED = source.whichLED;
+      transformTo.LEDState = source.LEDState;
+      transformTo.PauseTime = source.PauseTime;
       return transformTo;
     }
     /// <summary>
@@ -216,13 +216,13 @@ public class Transforms : TransformBase
 
       VELTAVEX.ScribblerHeartBeat.Proxy.ScribblerHeartBeatState transformTo = new VELTAVEX.ScribblerHeartBeat.Proxy.ScribblerHeartBeatState();
       // The input must be the service-side heartbeat state.
-      VELTAVEX.ScribblerHeartBeat.ScribblerHeartBeatState temp = 
+      VELTAVEX.ScribblerHeartBeat.ScribblerHeartBeatState source = 
         transformFrom as VELTAVEX.ScribblerHeartBeat.ScribblerHeartBeatState;
       
-      transformTo.Connected = temp.Connected;
-      transformTo.whichLED = temp.whichLED;
-      transformTo.LEDState = temp.LEDState;
-      transformTo.PauseTime = temp.PauseTime;
+      transformTo.Connected = source.Connected;
+      transformTo.whichLED = source.whichLED;
+      transformTo.LEDState = source.LEDState;
+      transformTo.PauseTime = source.PauseTime;
       return transformTo;
     }
     /// <summary>
@@ -235,14 +235,14 @@ public class Transforms : TransformBase
 
       VELTAVEX.ScribblerLightSensor.ScribblerLightSensorState transformTo = new VELTAVEX.ScribblerLightSensor.ScribblerLightSensorState();
       // The input must be the proxy light sensor state.
-      VELTAVEX.ScribblerLightSensor.Proxy.ScribblerLightSensorState temp = 
+      VELTAVEX.ScribblerLightSensor.Proxy.ScribblerLightSensorState source = 
         transformFrom as VELTAVEX.ScribblerLightSensor.Proxy.ScribblerLightSensorState;
       
       // Each analog sensor state is cloned on its own, so a null sensor stays null while the
       // others are still copied.
-      transformTo.LeftSensor = temp.LeftSensor == null ? null : (Microsoft.Robotics.Services.AnalogSensor.Proxy.AnalogSensorState)temp.LeftSensor.Clone();
-      transformTo.CenterSensor = temp.CenterSensor == null ? null : (Microsoft.Robotics.Services.AnalogSensor.Proxy.AnalogSensorState)temp.CenterSensor.Clone();
-      transformTo.RightSensor = temp.RightSensor == null ? null : (Microsoft.Robotics.Services.AnalogSensor.Proxy.AnalogSensorState)temp.RightSensor.Clone();
+      transformTo.LeftSensor = source.LeftSensor == null ? null : (Microsoft.Robotics.Services.AnalogSensor.Proxy.AnalogSensorState)source.LeftSensor.Clone();
+      transformTo.CenterSensor = source.CenterSensor == null ? null : (Microsoft.Robotics.Services.AnalogSensor.Proxy.AnalogSensorState)source.CenterSensor.Clone();
+      transformTo.RightSensor = source.RightSensor == null ? null : (Microsoft.Robotics.Services.AnalogSensor.Proxy.AnalogSensorState)source.RightSensor.Clone();
       return transformTo;
     }
     /// <summary>
@@ -255,14 +255,14 @@ public class Transforms : TransformBase
 
       VELTAVEX.ScribblerLightSensor.Proxy.ScribblerLightSensorState transformTo = new VELTAVEX.ScribblerLightSensor.Proxy.ScribblerLightSensorState();
       // The input must be the service-side light sensor state.
-      VELTAVEX.ScribblerLightSensor.ScribblerLightSensorState temp = 
+      VELTAVEX.ScribblerLightSensor.ScribblerLightSensorState source = 
         transformFrom as VELTAVEX.ScribblerLightSensor.ScribblerLightSensorState;
       
       // Both directions use the proxy AnalogSensorState type, so cloning is enough here and no
       // conversion is done.
-      transformTo.LeftSensor = temp.LeftSensor == null ? null : (Microsoft.Robotics.Services.AnalogSensor.Proxy.AnalogSensorState)temp.LeftSensor.Clone();
-      transformTo.CenterSensor = temp.CenterSensor == null ? null : (Microsoft.Robotics.Services.AnalogSensor.Proxy.AnalogSensorState)temp.CenterSensor.Clone();
-      transformTo.RightSensor = temp.RightSensor == null ? null : (Microsoft.Robotics.Services.AnalogSensor.Proxy.AnalogSensorState)temp.RightSensor.Clone();
+      transformTo.LeftSensor = source.LeftSensor == null ? null : (Microsoft.Robotics.Services.AnalogSensor.Proxy.AnalogSensorState)source.LeftSensor.Clone();
+      transformTo.CenterSensor = source.CenterSensor == null ? null : (Microsoft.Robotics.Services.AnalogSensor.Proxy.AnalogSensorState)source.CenterSensor.Clone();
+      transformTo.RightSensor = source.RightSensor == null ? null : (Microsoft.Robotics.Services.AnalogSensor.Proxy.AnalogSensorState)source.RightSensor.Clone();
       return transformTo;
     }
     /// <summary>
@@ -276,13 +276,13 @@ public class Transforms : TransformBase
       VELTAVEX.ScribblerBackupMonitor.ScribblerBackupMonitorState transformTo = new VELTAVEX.ScribblerBackupMonitor.ScribblerBackupMonitorState();
       // The input must be the proxy backup monitor state. The durations and frequencies are copied
       // without any unit change.
-      VELTAVEX.ScribblerBackupMonitor.Proxy.ScribblerBackupMonitorState temp = 
+      VELTAVEX.ScribblerBackupMonitor.Proxy.ScribblerBackupMonitorState source = 
         transformFrom as VELTAVEX.ScribblerBackupMonitor.Proxy.ScribblerBackupMonitorState;
       
-      transformTo.PlayDuration = temp.PlayDuration;
-      transformTo.PauseDuration = temp.PauseDuration;
-      transformTo.Frequency1 = temp.Frequency1;
-      transformTo.Frequency2 = temp.Frequency2;
+      transformTo.PlayDuration = source.PlayDuration;
+      transformTo.PauseDuration = source.PauseDuration;
+      transformTo.Frequency1 = source.Frequency1;
+      transformTo.Frequency2 = source.Frequency2;
       return transformTo;
     }
     /// <summary>
@@ -295,13 +295,13 @@ public class Transforms : TransformBase
 
       VELTAVEX.ScribblerBackupMonitor.Proxy.ScribblerBackupMonitorState transformTo = new VELTAVEX.ScribblerBackupMonitor.Proxy.ScribblerBackupMonitorState();
       // The input must be the service-side backup monitor state.
-      VELTAVEX.ScribblerBackupMonitor.ScribblerBackupMonitorState temp = 
+      VELTAVEX.ScribblerBackupMonitor.ScribblerBackupMonitorState source = 
         transformFrom as VELTAVEX.ScribblerBackupMonitor.ScribblerBackupMonitorState;
       
-      transformTo.PlayDuration = temp.PlayDuration;
-      transformTo.PauseDuration = temp.PauseDuration;
-      transformTo.Frequency1 = temp.Frequency1;
-      transformTo.Frequency2 = temp.Frequency2;
+      transformTo.PlayDuration = source.PlayDuration;
+      transformTo.PauseDuration = source.PauseDuration;
+      transformTo.Frequency1 = source.Frequency1;
+      transformTo.Frequency2 = source.Frequency2;
       return transformTo;
     }
 
