@@ -305,11 +305,7 @@ namespace Dss.Transforms.TransformScribblerBase
             Register();
         }
 
-        /// <summary>
-        /// This hides TransformBase.Register with 'new' rather than overriding it. A call made
-        /// through the base type reaches the base method, not this list.
-        /// </summary>
-        public static new void Register()
+        public static void Register()
         {
             // Registrations come in pairs for each message type. AddProxyTransform is keyed by the
             // proxy type and converts into the service type, and AddSourceTransform is keyed by

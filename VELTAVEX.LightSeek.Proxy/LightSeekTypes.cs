@@ -44,8 +44,7 @@ namespace VELTAVEX.LightSeek.Proxy
             LightSeekState thisTarget = target as LightSeekState;
             if (thisTarget == null)
             {
-                // The type's full name fills the message; the second string becomes the argument's
-                // parameter name.
+                // The type's full name fills the message.
                 throw new ArgumentException(string.Format("CopyTo({0}) requires type {0}", GetType().FullName));
             }
 
