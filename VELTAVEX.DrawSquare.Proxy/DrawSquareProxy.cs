@@ -74,15 +74,9 @@ namespace VELTAVEX.DrawSquare.Proxy
 	    /// <param name="writer">Binary writer</param>
         public virtual void Serialize(System.IO.BinaryWriter writer)
 	    {
-		    if (this.CurrentAction == null)
-		    {
-			    writer.Write((byte)0);
-		    }
-		    else
-		    {
-			    writer.Write((byte)1);
-			    writer.Write((int)this.CurrentAction);
-		    }
+		    // A presence byte, always 1 since an enum is never null, then the action's value.
+		    writer.Write((byte)1);
+		    writer.Write((int)this.CurrentAction);
         }
 
         /// <summary>
